@@ -1,0 +1,7 @@
+namespace BusinessRuleApplication
+{
+    [System.SerializableAttribute()]
+    public sealed class customer
+    {
+    }
+}
