@@ -13,7 +13,7 @@ public class Jobs
     {
         var message = new __messagetype_BusinessRuleApplication_customer("customer", new Context());
         var declared = typeof(__messagetype_BusinessRuleApplication_customer).GetCustomAttribute<MessageTypeAttribute>().PartNames[0];
-        Assert.Equal((declared, (XSDPart)message.part), Assert.Single(message.Parts));
+        Assert.Equal((declared, message.part), Assert.Single(message.Parts));
         Assert.Equal(declared, message.part.Name);
     }
 
